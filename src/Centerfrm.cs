@@ -3,6 +3,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 using DataTable = System.Data.DataTable;
 
@@ -77,8 +78,8 @@ namespace 私教课程管理.Pages
             // the remaining rows.
             zsum = zsum - Convert.ToDouble(grid1.Rows[grid1.CurrentCell.RowIndex].Cells["Column7"].Value.ToString());
             txtfsum.DoubleValue = zsum;
-            // The grid is bound, so removing the row here also removes it from adddata.
-            grid1.Rows.Remove(grid1.Rows[grid1.CurrentCell.RowIndex]);
+            // Removing the row through bindingSource1 deletes it from adddata, and the grid follows.
+            bindingSource1.RemoveAt(grid1.CurrentCell.RowIndex);
             // Commits the removal so the row does not linger in adddata as a pending change.
             adddata.AcceptChanges();
 
@@ -205,7 +206,6 @@ namespace 私教课程管理.Pages
 
             }
 
-            int rn;
             // A filled field is only validated here; its factor is not recomputed. The count uses
             // the factor its Leave handler last stored. Only fields holding X are reset to a
             // factor of 1.
@@ -219,10 +219,9 @@ namespace 私教课程管理.Pages
             else
             {
 
-                // int.TryParse refuses anything other than a whole number, so only the X
-                // placeholder gets past as non-digit text. Values above int.MaxValue also fail
-                // here, before the 10-character check.
-                if (!int.TryParse(txta.Text, out rn))
+                // Only the digits 0-9 get past, so a sign or a space is refused; the X placeholder
+                // is handled above.
+                if (!txta.Text.All(c => c >= '0' && c <= '9'))
                 {
                     ShowErrorDialog("请在 A 输入框内输入最多10个数字");
                     txta.Focus();
@@ -270,7 +269,7 @@ namespace 私教课程管理.Pages
             else
             {
 
-                if (!int.TryParse(txtb.Text, out rn))
+                if (!txtb.Text.All(c => c >= '0' && c <= '9'))
                 {
                     ShowErrorDialog("请在 b 输入框内输入最多10个数字");
                     txtb.Focus();
@@ -316,7 +315,7 @@ namespace 私教课程管理.Pages
             else
             {
 
-                if (!int.TryParse(txtc.Text, out rn))
+                if (!txtc.Text.All(c => c >= '0' && c <= '9'))
                 {
                     ShowErrorDialog("请在 C 输入框内输入最多10个数字");
                     txtc.Focus();
@@ -362,7 +361,7 @@ namespace 私教课程管理.Pages
             else
             {
 
-                if (!int.TryParse(txtd.Text, out rn))
+                if (!txtd.Text.All(c => c >= '0' && c <= '9'))
                 {
                     ShowErrorDialog("请在 D 输入框内输入最多10个数字");
                     txtd.Focus();
@@ -569,9 +568,8 @@ namespace 私教课程管理.Pages
                 txtfnum.Value = numa * numb * numc * numd;
                 return;
             }
-            int rn;
 
-            if (!int.TryParse(txta.Text, out rn))
+            if (!txta.Text.All(c => c >= '0' && c <= '9'))
             {
                 ShowErrorDialog("请在 A 输入框内输入最多10个数字");
                 txta.Focus();
@@ -641,9 +639,8 @@ namespace 私教课程管理.Pages
                 
                 return;
             }
-            int rn;
 
-            if (!int.TryParse(txtd.Text, out rn))
+            if (!txtd.Text.All(c => c >= '0' && c <= '9'))
             {
                 ShowErrorDialog("请在 D 输入框内输入最多10个数字");
                 txtd.Focus();
@@ -691,9 +688,8 @@ namespace 私教课程管理.Pages
                 txtfnum.Value = numa * numb * numc * numd;
                 return;
             }
-            int rn;
 
-            if (!int.TryParse(txtb.Text, out rn))
+            if (!txtb.Text.All(c => c >= '0' && c <= '9'))
             {
                 ShowErrorDialog("请在 b 输入框内输入最多10个数字");
                 txtb.Focus();
@@ -741,9 +737,8 @@ namespace 私教课程管理.Pages
                 txtfnum.Value = numa * numb * numc * numd;
                 return;
             }
-            int rn;
 
-            if (!int.TryParse(txtc.Text, out rn))
+            if (!txtc.Text.All(c => c >= '0' && c <= '9'))
             {
                 ShowErrorDialog("请在 C 输入框内输入最多10个数字");
                 txtc.Focus();
@@ -952,7 +947,6 @@ namespace 私教课程管理.Pages
 
                 }
 
-                int rn;
                 if (txta.Text.Length == 0 || txta.Text == "X")
                 {
                     txta.Text = "X";
@@ -963,7 +957,7 @@ namespace 私教课程管理.Pages
                 else
                 {
 
-                    if (!int.TryParse(txta.Text, out rn))
+                    if (!txta.Text.All(c => c >= '0' && c <= '9'))
                     {
                         ShowErrorDialog("请在 A 输入框内输入最多10个数字");
                         txta.Focus();
@@ -1009,7 +1003,7 @@ namespace 私教课程管理.Pages
                 else
                 {
 
-                    if (!int.TryParse(txtb.Text, out rn))
+                    if (!txtb.Text.All(c => c >= '0' && c <= '9'))
                     {
                         ShowErrorDialog("请在 b 输入框内输入最多10个数字");
                         txtb.Focus();
@@ -1055,7 +1049,7 @@ namespace 私教课程管理.Pages
                 else
                 {
 
-                    if (!int.TryParse(txtc.Text, out rn))
+                    if (!txtc.Text.All(c => c >= '0' && c <= '9'))
                     {
                         ShowErrorDialog("请在 C 输入框内输入最多10个数字");
                         txtc.Focus();
@@ -1101,7 +1095,7 @@ namespace 私教课程管理.Pages
                 else
                 {
 
-                    if (!int.TryParse(txtd.Text, out rn))
+                    if (!txtd.Text.All(c => c >= '0' && c <= '9'))
                     {
                         ShowErrorDialog("请在 D 输入框内输入最多10个数字");
                         txtd.Focus();

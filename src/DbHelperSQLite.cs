@@ -1,0 +1,37 @@
+using System.Configuration;
+using System.Data;
+using System.Data.SQLite;
+
+namespace 私教课程管理
+{
+    /// <summary>
+    /// Runs SQL on the SQLite database that the connection string "sqlite" in App.config names.
+    /// </summary>
+    public static class DbHelperSQLite
+    {
+        private static string ConnectionString => ConfigurationManager.ConnectionStrings["sqlite"].ConnectionString;
+
+        /// <summary>Runs one statement, or a script of several, and returns the rows changed.</summary>
+        public static int ExecuteSql(string sql)
+        {
+            using (var connection = new SQLiteConnection(ConnectionString))
+            using (var command = new SQLiteCommand(sql, connection))
+            {
+                connection.Open();
+                return command.ExecuteNonQuery();
+            }
+        }
+
+        /// <summary>Runs a query; Tables[0] of the result holds its rows.</summary>
+        public static DataSet Query(string sql)
+        {
+            using (var connection = new SQLiteConnection(ConnectionString))
+            using (var adapter = new SQLiteDataAdapter(sql, connection))
+            {
+                var result = new DataSet();
+                adapter.Fill(result);
+                return result;
+            }
+        }
+    }
+}
