@@ -891,7 +891,8 @@ namespace 私教课程管理.Pages
         private void Centerfrm_KeyPress(object sender, KeyPressEventArgs e)
         {
             // KeyPreview is on, so the form sees these keys before the focused box does. Only the
-            // uppercase letters match. Each one clears B, C or D and moves focus there.
+            // uppercase letters match. Each one clears B, C or D and moves focus there, and is
+            // handled here, so that no box takes the letter.
             if (e.KeyChar == 'Q')
             {
                 txtb.Text = "";
@@ -908,6 +909,7 @@ namespace 私教课程管理.Pages
                 txtd.Text = "";
                 txtd.Focus();
             }
+            e.Handled = e.KeyChar == 'Q' || e.KeyChar == 'W' || e.KeyChar == 'E';
 
         }
 

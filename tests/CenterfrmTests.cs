@@ -110,6 +110,30 @@ namespace 私教课程管理.Tests
                 Assert.Same(Find<UITextBox>(key.Item2), program.Focused);
                 Assert.Equal("", Find<UITextBox>(key.Item2).Text);
             }
+
+            TypeInto("txta", "7Q8W9E0\r");
+            program.Type("\b2\r");
+            Assert.Equal(new object[] { "7", "8", "9", "0" }, program.Rows("select fa,fb,fc,fd from t_temp").Rows[0].ItemArray);
+        }
+
+        [Fact]
+        public void ThePriceBoxHoldsZeroWhenEmptiedAndItsMaximumWhenPastIt()
+        {
+            Show();
+            TypeInto("txta", "1\r");
+            program.Type("\b5000");
+            Assert.Equal("1000", Find<UITextBox>("txtfprice").Text);
+
+            program.Type("\r2\r");
+            program.Type("\r");
+            Assert.Equal("0", Find<UITextBox>("txtfprice").Text);
+
+            TypeInto("txta", "3");
+            TypeInto("txtfprice", "\b");
+            program.Click(page, "btnadd");
+
+            DataTable stored = program.Rows("select fa,fprice from t_temp order by fid");
+            Assert.Equal(new object[] { "1", 1000.0, "2", 0.0, "3", 0.0 }, stored.Rows.Cast<DataRow>().SelectMany(row => row.ItemArray));
         }
 
         [Fact]

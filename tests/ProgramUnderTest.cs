@@ -67,18 +67,24 @@ namespace 私教课程管理.Tests
 
         public DataTable Rows(string sql) => DbHelperSQLite.Query(sql).Tables[0];
 
-        /// <summary>The control that has the keyboard focus.</summary>
+        /// <summary>The control that has the keyboard focus: under Mono an up-down box reports it beside its text box.</summary>
         public Control Focused => Application.OpenForms.Cast<Form>().Where(form => form.TopLevel)
-            .SelectMany(Descendants).SingleOrDefault(control => control.Focused);
+            .SelectMany(Descendants).LastOrDefault(control => control.Focused);
 
-        /// <summary>Types each character into whichever control has the focus at that moment.</summary>
+        /// <summary>
+        /// Types each character into whichever control has the focus at that moment, as a key
+        /// goes down, gives its character and comes up (digits, capitals, minus, Enter and Backspace).
+        /// </summary>
         public void Type(string keys)
         {
             foreach (char key in keys)
             {
                 Control target = Focused;
                 Assert.NotNull(target);
+                var code = (IntPtr)(key == '-' ? 0xBD : key); // the key's code: the character's own, but for minus
+                Send(target, 0x0100, code, IntPtr.Zero); // WM_KEYDOWN
                 Send(target, 0x0102, (IntPtr)key, IntPtr.Zero); // WM_CHAR
+                Send(target, 0x0101, code, IntPtr.Zero); // WM_KEYUP
             }
         }
 

@@ -26,7 +26,10 @@ namespace Sunny.UI
         public int Symbol { get; set; }
     }
 
-    /// <summary>A text box; of Type Integer it takes digits only, while control keys still pass.</summary>
+    /// <summary>
+    /// A text box; of Type Integer it takes digits only, while control keys still pass, and always
+    /// holds a whole number from Minimum to Maximum.
+    /// </summary>
     public class UITextBox : TextBox
     {
         public enum UIEditType
@@ -73,6 +76,30 @@ namespace Sunny.UI
             set => Text = value.ToString();
         }
 
+        /// <summary>
+        /// Of Type Integer, an emptied box shows 0, selected so that a typed digit replaces it, and
+        /// a number past a bound becomes that bound.
+        /// </summary>
+        protected override void OnTextChanged(EventArgs e)
+        {
+            if (Type == UIEditType.Integer)
+            {
+                if (Text == "")
+                {
+                    Text = "0";
+                    SelectAll();
+                    return;
+                }
+                if (double.TryParse(Text, out double number) && (number > Maximum || number < Minimum))
+                {
+                    Text = Math.Min(Math.Max(number, Minimum), Maximum).ToString();
+                    SelectionStart = Text.Length;
+                    return;
+                }
+            }
+            base.OnTextChanged(e);
+        }
+
         protected override void OnKeyPress(KeyPressEventArgs e)
         {
             if (Type == UIEditType.Integer && !char.IsControl(e.KeyChar) && (e.KeyChar < '0' || e.KeyChar > '9'))
@@ -95,9 +122,14 @@ namespace Sunny.UI
             Maximum = int.MaxValue;
         }
 
+        /// <summary>The number in the box: what is typed there counts, whether Enter was pressed or not.</summary>
         public new int Value
         {
-            get => (int)base.Value;
+            get
+            {
+                ValidateEditText();
+                return (int)base.Value;
+            }
             set => base.Value = value;
         }
 
