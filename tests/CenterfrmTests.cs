@@ -32,8 +32,7 @@ namespace 私教课程管理.Tests
             program.Type(keys);
         }
 
-        private string[] GridColumn(int column) =>
-            Find<UIDataGridView>("grid1").Rows.Cast<DataGridViewRow>().Select(row => row.Cells[column].Value.ToString()).ToArray();
+        private string[] GridColumn(int column) => program.Column(Find<UIDataGridView>("grid1"), column);
 
         private string Total => Find<UITextBox>("txtfsum").Text;
 
@@ -212,8 +211,8 @@ namespace 私教课程管理.Tests
             Reportfrm report = program.Page<Reportfrm>();
             Assert.Same(report, program.Tabs.SelectedTab.Controls[0]);
             var grid = program.Find<UIDataGridView>(report, "grid1");
-            Assert.Equal(new[] { "345", "12" }, grid.Rows.Cast<DataGridViewRow>().Select(row => row.Cells[0].Value.ToString()));
-            Assert.Equal(new[] { "1234", "1234" }, grid.Rows.Cast<DataGridViewRow>().Select(row => row.Cells[7].Value.ToString()));
+            Assert.Equal(new[] { "345", "12" }, program.Column(grid, 0));
+            Assert.Equal(new[] { "1234", "1234" }, program.Column(grid, 7));
             Assert.Equal("13", program.Find<UITextBox>(report, "txtfsum").Text);
         }
 
@@ -236,7 +235,7 @@ namespace 私教课程管理.Tests
                         program.Type(keys);
                         program.Click(dialog, "btnsim");
                         seen.Add(program.Find<UILabel>(dialog, "lblresult").Text);
-                        seen.AddRange(program.Find<UIDataGridView>(dialog, "grid1").Rows.Cast<DataGridViewRow>().Select(row => row.Cells[0].Value.ToString()));
+                        seen.AddRange(program.Column(program.Find<UIDataGridView>(dialog, "grid1"), 0));
                     }
                 }
                 finally

@@ -67,6 +67,10 @@ namespace 私教课程管理.Tests
 
         public DataTable Rows(string sql) => DbHelperSQLite.Query(sql).Tables[0];
 
+        /// <summary>The texts of a column of a grid, top row first.</summary>
+        public string[] Column(DataGridView grid, int column) =>
+            grid.Rows.Cast<DataGridViewRow>().Select(row => row.Cells[column].Value.ToString()).ToArray();
+
         /// <summary>The control that has the keyboard focus: under Mono an up-down box reports it beside its text box.</summary>
         public Control Focused => Application.OpenForms.Cast<Form>().Where(form => form.TopLevel)
             .SelectMany(Descendants).LastOrDefault(control => control.Focused);
