@@ -2,6 +2,7 @@ using Sunny.UI;
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Data.SQLite;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
@@ -51,7 +52,7 @@ namespace 私教课程管理.Pages
                 
              
             // fid is set by grid1_CellClick. A value of 0 means no row was clicked, the clicked
-            // cell held no number, or the last delete already used it.
+            // cell held no number, the last delete already used it, or the list was reloaded since.
             if (fid <= 0)
             {
                 ShowErrorDialog("请单击一行，然后删除数据");
@@ -70,16 +71,18 @@ namespace 私教课程管理.Pages
             catch (Exception ex)
             {
                 ShowErrorNotifier("删除错误" + ex.ToString());
+                return;
             }
 
 
             // The fsum cell is read before the row is removed, because it is the only source for
             // the amount. zsum must drop by exactly this row's total to stay equal to the sum of
-            // the remaining rows.
-            zsum = zsum - Convert.ToDouble(grid1.Rows[grid1.CurrentCell.RowIndex].Cells["Column7"].Value.ToString());
+            // the remaining rows. rowx is the clicked row, whose fid was deleted above, wherever
+            // the current row has moved since.
+            zsum = zsum - Convert.ToDouble(grid1.Rows[rowx].Cells["Column7"].Value.ToString());
             txtfsum.DoubleValue = zsum;
             // Removing the row through bindingSource1 deletes it from adddata, and the grid follows.
-            bindingSource1.RemoveAt(grid1.CurrentCell.RowIndex);
+            bindingSource1.RemoveAt(rowx);
             // Commits the removal so the row does not linger in adddata as a pending change.
             adddata.AcceptChanges();
 
@@ -120,6 +123,7 @@ namespace 私教课程管理.Pages
             zsum = zsumm;
 
             bindingSource1.DataSource = adddata;
+            fid = 0;
 
             txta.Focus();
 
@@ -442,6 +446,12 @@ namespace 私教课程管理.Pages
             }
             catch (Exception ex)
             {
+                // The entry was not stored: it leaves the list and the total and stays in the boxes.
+                ShowErrorNotifier("添加失败！" + ex.ToString());
+                zsum = zsum - Convert.ToDouble(dr["fsum"]);
+                txtfsum.DoubleValue = zsum;
+                adddata.Rows.Remove(dr);
+                return;
             }
 
             txta.Text = "";
@@ -459,6 +469,7 @@ namespace 私教课程管理.Pages
             adddata = DbHelperSQLite.Query(strSqlx).Tables[0];
 
             bindingSource1.DataSource = adddata;
+            fid = 0;
 
             // The total is recomputed from every stored row, so txtfsum and zsum match what t_temp
             // holds.
@@ -504,8 +515,9 @@ namespace 私教课程管理.Pages
             }
 
             // Each row is copied to t_adddata with today's date as fdate and the winning number as
-            // fokno. If one insert fails, a notifier is shown and the loop goes on with the next
-            // row.
+            // fokno, and leaves t_temp in the same transaction. If one copy fails, a notifier is
+            // shown, the row stays in t_temp and the loop goes on with the next row.
+            bool saved = true;
             foreach (DataRow dr in adddata.Rows)
             {
 
@@ -518,13 +530,24 @@ namespace 私教课程管理.Pages
 
                 try
                 {
-                    int ii = DbHelperSQLite.ExecuteSql(strSql);
+                    int ii = DbHelperSQLite.ExecuteSql(strSql + ";delete from t_temp where fid=@fid", new SQLiteParameter("@fid", dr["fid"]));
                 }
                 catch (Exception ex)
                 {
                     ShowErrorNotifier("保存失败！"+ex.ToString());
+                    saved = false;
                 }
 
+            }
+
+            // The rows that were not copied are listed again, with their total, for another try.
+            // As below, the grid is detached while its list changes.
+            if (!saved)
+            {
+                grid1.DataSource = null;
+                Centerfrm_Load(sender, e);
+                grid1.DataSource = bindingSource1;
+                return;
             }
 
             // Rows.Clear throws on a data-bound DataGridView, so the binding is removed first.
@@ -534,8 +557,7 @@ namespace 私教课程管理.Pages
             adddata.Rows.Clear();
             adddata.AcceptChanges();
 
-            // Emptying t_temp means the next load starts with an empty list; its rows were copied
-            // to t_adddata above.
+            // Every row has already left t_temp above, so emptying it again changes nothing.
             string strSqlk = string.Format(
                 @"delete from  t_temp");
             try
@@ -878,6 +900,11 @@ namespace 私教课程管理.Pages
             }
             catch (Exception ex)
             {
+                // Nothing was emptied, so the stored entries are listed again.
+                ShowErrorNotifier("清空失败！" + ex.ToString());
+                Centerfrm_Load(sender, e);
+                grid1.DataSource = bindingSource1;
+                return;
             }
 
             grid1.DataSource = bindingSource1;
@@ -1172,6 +1199,12 @@ namespace 私教课程管理.Pages
                 }
                 catch (Exception ex)
                 {
+                    // As in btnadd_Click, an entry that was not stored stays in the boxes only.
+                    ShowErrorNotifier("添加失败！" + ex.ToString());
+                    zsum = zsum - Convert.ToDouble(dr["fsum"]);
+                    txtfsum.DoubleValue = zsum;
+                    adddata.Rows.Remove(dr);
+                    return;
                 }
 
                 txta.Text = "";
@@ -1186,6 +1219,7 @@ namespace 私教课程管理.Pages
                 adddata = DbHelperSQLite.Query(strSqlx).Tables[0];
 
                 bindingSource1.DataSource = adddata;
+                fid = 0;
 
                 // The total is summed as int and written through IntValue, unlike the double total
                 // in btnadd_Click.
@@ -1205,7 +1239,8 @@ namespace 私教课程管理.Pages
 
         private void grid1_CellClick(object sender, DataGridViewCellEventArgs e)
         {
-            int clickIndex = grid1.CurrentRow.Index;
+            // A header click may come with no current row; -1 then leaves fid at 0 below.
+            int clickIndex = grid1.CurrentRow?.Index ?? -1;
             rowx = clickIndex;
             try
             {

@@ -22,6 +22,27 @@ namespace 私教课程管理
             }
         }
 
+        /// <summary>
+        /// Runs a script of several statements with the given parameters in one transaction: either
+        /// every statement takes effect or, when one fails, none does.
+        /// </summary>
+        public static int ExecuteSql(string sql, params SQLiteParameter[] parameters)
+        {
+            using (var connection = new SQLiteConnection(ConnectionString))
+            using (var command = new SQLiteCommand(sql, connection))
+            {
+                command.Parameters.AddRange(parameters);
+                connection.Open();
+                using (var transaction = connection.BeginTransaction())
+                {
+                    command.Transaction = transaction;
+                    int rows = command.ExecuteNonQuery();
+                    transaction.Commit();
+                    return rows;
+                }
+            }
+        }
+
         /// <summary>Runs a query; Tables[0] of the result holds its rows.</summary>
         public static DataSet Query(string sql)
         {

@@ -67,6 +67,22 @@ namespace 私教课程管理.Tests
             Assert.Same(Find<UITextBox>("txta"), program.Focused);
         }
 
+        [Fact]
+        public void AnEntryThatCannotBeStoredStaysInTheBoxesWithAnError()
+        {
+            program.Execute("create trigger refuse before insert on t_temp begin select raise(abort, 'refused'); end");
+            Show();
+            TypeInto("txta", "13");
+            TypeInto("txtfprice", "\b2");
+            program.Click(page, "btnadd");
+            TypeInto("txtfprice", "\r");
+
+            Assert.Equal(2, program.Messages.Count(text => text.StartsWith("添加失败！")));
+            Assert.Equal(new[] { "13", "2" }, new[] { Find<UITextBox>("txta").Text, Find<UITextBox>("txtfprice").Text });
+            Assert.Empty(GridColumn(0));
+            Assert.Equal("0", Total);
+        }
+
         [Theory]
         [InlineData("112", "  A 输入框内有重复的数字")]
         [InlineData("-1", "请在 A 输入框内输入最多10个数字")]
@@ -142,6 +158,7 @@ namespace 私教课程管理.Tests
             program.Entry("345", "X", "X", "X", 3, 3, "2026-01-01 11:00:00");
             Show();
             program.ClickRow(Find<UIDataGridView>("grid1"), 0);
+            program.Press(Keys.Down);
             program.Click(page, "uiSymbolButton1");
 
             Assert.Equal(new[] { "12" }, program.Rows("select fa from t_temp").Rows.Cast<DataRow>().Select(row => row[0]));
@@ -153,9 +170,16 @@ namespace 私教课程管理.Tests
             program.Click(page, "uiSymbolButton1");
             Assert.Contains("请单击一行，然后删除数据", program.Messages);
 
+            // A click made before an add no longer names a row of the reloaded list.
+            program.ClickRow(Find<UIDataGridView>("grid1"), 0);
+            TypeInto("txta", "\b9\r");
+            program.Type("\b1\r");
+            program.Click(page, "uiSymbolButton1");
+            Assert.Equal(2, program.Messages.Count(text => text == "请单击一行，然后删除数据"));
+
             TypeInto("txtok", "1234");
             program.Click(page, "uiSymbolButton2");
-            Assert.Equal(new[] { "12" }, program.Rows("select fa from t_adddata").Rows.Cast<DataRow>().Select(row => row[0]));
+            Assert.Equal(new[] { "12", "9" }, program.Rows("select fa from t_adddata order by fa").Rows.Cast<DataRow>().Select(row => row[0]));
         }
 
         [Fact]
@@ -214,6 +238,28 @@ namespace 私教课程管理.Tests
             Assert.Equal(new[] { "345", "12" }, program.Column(grid, 0));
             Assert.Equal(new[] { "1234", "1234" }, program.Column(grid, 7));
             Assert.Equal("13", program.Find<UITextBox>(report, "txtfsum").Text);
+        }
+
+        [Fact]
+        public void AReportKeepsTheEntriesItCouldNotCopyAndCopiesEachOnce()
+        {
+            program.Entry("12", "X", "X", "X", 2, 2, "2026-01-01 10:00:00");
+            program.Entry("345", "X", "X", "X", 3, 3, "2026-01-01 11:00:00");
+            program.Execute("create trigger refuse before insert on t_adddata when new.fa = '345' begin select raise(abort, 'refused'); end");
+            Show();
+            program.ClickRow(Find<UIDataGridView>("grid1"), 1);
+            TypeInto("txtok", "1234");
+            program.Click(page, "uiSymbolButton2");
+
+            Assert.Contains(program.Messages, text => text.StartsWith("保存失败！"));
+            Assert.Equal(new[] { "345" }, GridColumn(0));
+            Assert.Equal("9", Total);
+            Assert.Same(page, program.Tabs.SelectedTab.Controls[0]);
+
+            program.Execute("drop trigger refuse");
+            program.Click(page, "uiSymbolButton2");
+            Assert.Equal(new[] { "12", "345" }, program.Rows("select fa from t_adddata order by fa").Rows.Cast<DataRow>().Select(row => row[0]));
+            Assert.Empty(program.Rows("select * from t_temp").Rows);
         }
 
         [Fact]

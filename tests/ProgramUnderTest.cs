@@ -92,6 +92,14 @@ namespace 私教课程管理.Tests
             }
         }
 
+        /// <summary>Presses a key that gives no character, such as an arrow, on the focused control.</summary>
+        public void Press(Keys key)
+        {
+            Control target = Focused;
+            Send(target, 0x0100, (IntPtr)key, IntPtr.Zero); // WM_KEYDOWN
+            Send(target, 0x0101, (IntPtr)key, IntPtr.Zero); // WM_KEYUP
+        }
+
         /// <summary>A left click at a point of the control, or at its middle.</summary>
         public void Click(Control control, Point? point = null)
         {
