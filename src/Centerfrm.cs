@@ -446,11 +446,7 @@ namespace 私教课程管理.Pages
             }
             catch (Exception ex)
             {
-                // The entry was not stored: it leaves the list and the total and stays in the boxes.
-                ShowErrorNotifier("添加失败！" + ex.ToString());
-                zsum = zsum - Convert.ToDouble(dr["fsum"]);
-                txtfsum.DoubleValue = zsum;
-                adddata.Rows.Remove(dr);
+                TakeBackEntry(dr, ex);
                 return;
             }
 
@@ -484,6 +480,18 @@ namespace 私教课程管理.Pages
 
             bindingSource1.MoveFirst();
             txta.Focus();
+        }
+
+        /// <summary>
+        /// Takes back an entry whose insert into t_temp failed, for btnadd_Click and Enter in the
+        /// price box: it leaves the list and the total and stays in the boxes.
+        /// </summary>
+        private void TakeBackEntry(DataRow dr, Exception ex)
+        {
+            ShowErrorNotifier("添加失败！" + ex.ToString());
+            zsum = zsum - Convert.ToDouble(dr["fsum"]);
+            txtfsum.DoubleValue = zsum;
+            adddata.Rows.Remove(dr);
         }
 
         int fid = 0;
@@ -1199,11 +1207,7 @@ namespace 私教课程管理.Pages
                 }
                 catch (Exception ex)
                 {
-                    // As in btnadd_Click, an entry that was not stored stays in the boxes only.
-                    ShowErrorNotifier("添加失败！" + ex.ToString());
-                    zsum = zsum - Convert.ToDouble(dr["fsum"]);
-                    txtfsum.DoubleValue = zsum;
-                    adddata.Rows.Remove(dr);
+                    TakeBackEntry(dr, ex);
                     return;
                 }
 

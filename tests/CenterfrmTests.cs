@@ -161,7 +161,7 @@ namespace 私教课程管理.Tests
             program.Press(Keys.Down);
             program.Click(page, "uiSymbolButton1");
 
-            Assert.Equal(new[] { "12" }, program.Rows("select fa from t_temp").Rows.Cast<DataRow>().Select(row => row[0]));
+            Assert.Equal(new[] { "12" }, program.Column("select fa from t_temp"));
             Assert.Equal(new[] { "12" }, GridColumn(0));
             var adddata = (DataTable)typeof(Centerfrm).GetField("adddata", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(page);
             Assert.Equal(new[] { "12" }, adddata.Rows.Cast<DataRow>().Select(row => row["fa"]));
@@ -179,7 +179,7 @@ namespace 私教课程管理.Tests
 
             TypeInto("txtok", "1234");
             program.Click(page, "uiSymbolButton2");
-            Assert.Equal(new[] { "12", "9" }, program.Rows("select fa from t_adddata order by fa").Rows.Cast<DataRow>().Select(row => row[0]));
+            Assert.Equal(new[] { "12", "9" }, program.Column("select fa from t_adddata order by fa"));
         }
 
         [Fact]
@@ -258,7 +258,7 @@ namespace 私教课程管理.Tests
 
             program.Execute("drop trigger refuse");
             program.Click(page, "uiSymbolButton2");
-            Assert.Equal(new[] { "12", "345" }, program.Rows("select fa from t_adddata order by fa").Rows.Cast<DataRow>().Select(row => row[0]));
+            Assert.Equal(new[] { "12", "345" }, program.Column("select fa from t_adddata order by fa"));
             Assert.Empty(program.Rows("select * from t_temp").Rows);
         }
 

@@ -67,6 +67,9 @@ namespace 私教课程管理.Tests
 
         public DataTable Rows(string sql) => DbHelperSQLite.Query(sql).Tables[0];
 
+        /// <summary>The first column of a query's rows.</summary>
+        public object[] Column(string sql) => Rows(sql).Rows.Cast<DataRow>().Select(row => row[0]).ToArray();
+
         /// <summary>The texts of a column of a grid, top row first.</summary>
         public string[] Column(DataGridView grid, int column) =>
             grid.Rows.Cast<DataGridViewRow>().Select(row => row.Cells[column].Value.ToString()).ToArray();
