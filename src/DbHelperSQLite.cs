@@ -11,20 +11,9 @@ namespace 私教课程管理
     {
         private static string ConnectionString => ConfigurationManager.ConnectionStrings["sqlite"].ConnectionString;
 
-        /// <summary>Runs one statement, or a script of several, and returns the rows changed.</summary>
-        public static int ExecuteSql(string sql)
-        {
-            using (var connection = new SQLiteConnection(ConnectionString))
-            using (var command = new SQLiteCommand(sql, connection))
-            {
-                connection.Open();
-                return command.ExecuteNonQuery();
-            }
-        }
-
         /// <summary>
-        /// Runs a script of several statements with the given parameters in one transaction: either
-        /// every statement takes effect or, when one fails, none does.
+        /// Runs one statement, or a script of several, with the given parameters in one transaction:
+        /// either every statement takes effect or, when one fails, none does. Returns the rows changed.
         /// </summary>
         public static int ExecuteSql(string sql, params SQLiteParameter[] parameters)
         {

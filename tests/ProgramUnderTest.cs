@@ -1,6 +1,5 @@
 using Sunny.UI;
 using System;
-using System.Configuration;
 using System.Data;
 using System.Data.SQLite;
 using System.Drawing;
@@ -46,19 +45,8 @@ namespace 私教课程管理.Tests
         public T Find<T>(Form form, string name) where T : Control => (T)form.Controls.Find(name, true).Single();
 
         /// <summary>Runs SQL with its values as the parameters @p0, @p1, …</summary>
-        public void Execute(string sql, params object[] values)
-        {
-            using (var connection = new SQLiteConnection(ConfigurationManager.ConnectionStrings["sqlite"].ConnectionString))
-            using (var command = new SQLiteCommand(sql, connection))
-            {
-                for (int k = 0; k < values.Length; k++)
-                {
-                    command.Parameters.AddWithValue("@p" + k, values[k]);
-                }
-                connection.Open();
-                command.ExecuteNonQuery();
-            }
-        }
+        public void Execute(string sql, params object[] values) =>
+            DbHelperSQLite.ExecuteSql(sql, values.Select((value, k) => new SQLiteParameter("@p" + k, value)).ToArray());
 
         /// <summary>Stores an entry in t_temp, as 添加 would, added at the given time.</summary>
         public void Entry(string a, string b, string c, string d, int price, int count, string addtime) =>
