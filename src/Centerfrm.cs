@@ -442,7 +442,7 @@ namespace 私教课程管理.Pages
 
             try
             {
-                int ii = DbHelperSQLite.ExecuteSql(strSql);
+                DbHelperSQLite.ExecuteSql(strSql);
             }
             catch (Exception ex)
             {
@@ -538,7 +538,7 @@ namespace 私教课程管理.Pages
 
                 try
                 {
-                    int ii = DbHelperSQLite.ExecuteSql(strSql + ";delete from t_temp where fid=@fid", new SQLiteParameter("@fid", dr["fid"]));
+                    DbHelperSQLite.ExecuteSql(strSql + ";delete from t_temp where fid=@fid", new SQLiteParameter("@fid", dr["fid"]));
                 }
                 catch (Exception ex)
                 {
@@ -570,9 +570,9 @@ namespace 私教课程管理.Pages
                 @"delete from  t_temp");
             try
             {
-                int jj = DbHelperSQLite.ExecuteSql(strSqlk);
+                DbHelperSQLite.ExecuteSql(strSqlk);
             }
-            catch (Exception ex)
+            catch (Exception)
             {
             }
 
@@ -904,7 +904,7 @@ namespace 私教课程管理.Pages
                 @"delete from  t_temp");
             try
             {
-                int jj = DbHelperSQLite.ExecuteSql(strSqlk);
+                DbHelperSQLite.ExecuteSql(strSqlk);
             }
             catch (Exception ex)
             {
@@ -1203,7 +1203,7 @@ namespace 私教课程管理.Pages
 
                 try
                 {
-                    int ii = DbHelperSQLite.ExecuteSql(strSql);
+                    DbHelperSQLite.ExecuteSql(strSql);
                 }
                 catch (Exception ex)
                 {
@@ -1244,13 +1244,12 @@ namespace 私教课程管理.Pages
         private void grid1_CellClick(object sender, DataGridViewCellEventArgs e)
         {
             // A header click may come with no current row; -1 then leaves fid at 0 below.
-            int clickIndex = grid1.CurrentRow?.Index ?? -1;
-            rowx = clickIndex;
+            rowx = grid1.CurrentRow?.Index ?? -1;
             try
             {
                 // Cells[7] is Column8, the hidden column bound to fid. A null or non-numeric value
                 // throws and leaves fid at 0, which the delete button refuses.
-                fid = Convert.ToInt32( grid1.Rows[clickIndex].Cells[7].Value.ToString());
+                fid = Convert.ToInt32( grid1.Rows[rowx].Cells[7].Value.ToString());
              
                 
             }

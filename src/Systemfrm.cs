@@ -29,7 +29,7 @@ namespace 私教课程管理.Pages
             try
             {
                 int result = DbHelperSQLite.ExecuteSql(stamems0);
-                int result1 = DbHelperSQLite.ExecuteSql(stamems1);
+                DbHelperSQLite.ExecuteSql(stamems1);
                 // Success requires exactly one row changed by the first update, so t_alertset is
                 // expected to hold a single row.
                 if (result == 1)
