@@ -19,7 +19,7 @@ namespace 私教课程管理.Pages
         DataTable adddata;
 
         int i;
-        int rowx;
+        int clickedRow;
 
         private void uiSymbolButton1_Click(object sender, EventArgs e)
         {
@@ -77,12 +77,12 @@ namespace 私教课程管理.Pages
 
             // The fsum cell is read before the row is removed, because it is the only source for
             // the amount. zsum must drop by exactly this row's total to stay equal to the sum of
-            // the remaining rows. rowx is the clicked row, whose fid was deleted above, wherever
-            // the current row has moved since.
-            zsum = zsum - Convert.ToDouble(grid1.Rows[rowx].Cells["Column7"].Value.ToString());
+            // the remaining rows. clickedRow is the row whose fid was deleted above, wherever the
+            // current row has moved since.
+            zsum = zsum - Convert.ToDouble(grid1.Rows[clickedRow].Cells["Column7"].Value.ToString());
             txtfsum.DoubleValue = zsum;
             // Removing the row through bindingSource1 deletes it from adddata, and the grid follows.
-            bindingSource1.RemoveAt(rowx);
+            bindingSource1.RemoveAt(clickedRow);
             // Commits the removal so the row does not linger in adddata as a pending change.
             adddata.AcceptChanges();
 
@@ -241,12 +241,12 @@ namespace 私教课程管理.Pages
                 // Counts each character of the trimmed text. Any count above 1 means a repeated
                 // digit and the entry is refused, so a field holds at most ten distinct digits.
                 Dictionary<char, int> d = new Dictionary<char, int>();
-                var candy = txta.Text.Trim();
+                var digits = txta.Text.Trim();
                 // 检查有没重复的
-                for (var i = 0; i < candy.Length; i++)
+                for (var i = 0; i < digits.Length; i++)
                 {
-                    // get value of s[i]
-                    var c = candy[i];
+                    // get value of digits[i]
+                    var c = digits[i];
                     if (!d.ContainsKey(c))
                         d.Add(c, 1);
                     else
@@ -287,12 +287,12 @@ namespace 私教课程管理.Pages
                     return;
                 }
                 Dictionary<char, int> d = new Dictionary<char, int>();
-                var candy = txtb.Text.Trim();
+                var digits = txtb.Text.Trim();
                 // 检查有没重复的
-                for (var i = 0; i < candy.Length; i++)
+                for (var i = 0; i < digits.Length; i++)
                 {
-                    // get value of s[i]
-                    var c = candy[i];
+                    // get value of digits[i]
+                    var c = digits[i];
                     if (!d.ContainsKey(c))
                         d.Add(c, 1);
                     else
@@ -333,12 +333,12 @@ namespace 私教课程管理.Pages
                     return;
                 }
                 Dictionary<char, int> d = new Dictionary<char, int>();
-                var candy = txtc.Text.Trim();
+                var digits = txtc.Text.Trim();
                 // 检查有没重复的
-                for (var i = 0; i < candy.Length; i++)
+                for (var i = 0; i < digits.Length; i++)
                 {
-                    // get value of s[i]
-                    var c = candy[i];
+                    // get value of digits[i]
+                    var c = digits[i];
                     if (!d.ContainsKey(c))
                         d.Add(c, 1);
                     else
@@ -379,12 +379,12 @@ namespace 私教课程管理.Pages
                     return;
                 }
                 Dictionary<char, int> d = new Dictionary<char, int>();
-                var candy = txtd.Text.Trim();
+                var digits = txtd.Text.Trim();
                 // 检查有没重复的
-                for (var i = 0; i < candy.Length; i++)
+                for (var i = 0; i < digits.Length; i++)
                 {
-                    // get value of s[i]
-                    var c = candy[i];
+                    // get value of digits[i]
+                    var c = digits[i];
                     if (!d.ContainsKey(c))
                         d.Add(c, 1);
                     else
@@ -613,12 +613,12 @@ namespace 私教课程管理.Pages
                 return;
             }
             Dictionary<char, int> d = new Dictionary<char, int>();
-            var candy = txta.Text.Trim();
+            var digits = txta.Text.Trim();
             // 检查有没重复的
-            for (var i = 0; i < candy.Length; i++)
+            for (var i = 0; i < digits.Length; i++)
             {
-                // get value of s[i]
-                var c = candy[i];
+                // get value of digits[i]
+                var c = digits[i];
                 if (!d.ContainsKey(c))
                     d.Add(c, 1);
                 else
@@ -684,12 +684,12 @@ namespace 私教课程管理.Pages
                 return;
             }
             Dictionary<char, int> d = new Dictionary<char, int>();
-            var candy = txtd.Text.Trim();
+            var digits = txtd.Text.Trim();
             // 检查有没重复的
-            for (var i = 0; i < candy.Length; i++)
+            for (var i = 0; i < digits.Length; i++)
             {
-                // get value of s[i]
-                var c = candy[i];
+                // get value of digits[i]
+                var c = digits[i];
                 if (!d.ContainsKey(c))
                     d.Add(c, 1);
                 else
@@ -733,12 +733,12 @@ namespace 私教课程管理.Pages
                 return;
             }
             Dictionary<char, int> d = new Dictionary<char, int>();
-            var candy = txtb.Text.Trim();
+            var digits = txtb.Text.Trim();
             // 检查有没重复的
-            for (var i = 0; i < candy.Length; i++)
+            for (var i = 0; i < digits.Length; i++)
             {
-                // get value of s[i]
-                var c = candy[i];
+                // get value of digits[i]
+                var c = digits[i];
                 if (!d.ContainsKey(c))
                     d.Add(c, 1);
                 else
@@ -782,12 +782,12 @@ namespace 私教课程管理.Pages
                 return;
             }
             Dictionary<char, int> d = new Dictionary<char, int>();
-            var candy = txtc.Text.Trim();
+            var digits = txtc.Text.Trim();
             // 检查有没重复的
-            for (var i = 0; i < candy.Length; i++)
+            for (var i = 0; i < digits.Length; i++)
             {
-                // get value of s[i]
-                var c = candy[i];
+                // get value of digits[i]
+                var c = digits[i];
                 if (!d.ContainsKey(c))
                     d.Add(c, 1);
                 else
@@ -1008,12 +1008,12 @@ namespace 私教课程管理.Pages
                         return;
                     }
                     Dictionary<char, int> d = new Dictionary<char, int>();
-                    var candy = txta.Text.Trim();
+                    var digits = txta.Text.Trim();
                     // 检查有没重复的
-                    for (var i = 0; i < candy.Length; i++)
+                    for (var i = 0; i < digits.Length; i++)
                     {
-                        // get value of s[i]
-                        var c = candy[i];
+                        // get value of digits[i]
+                        var c = digits[i];
                         if (!d.ContainsKey(c))
                             d.Add(c, 1);
                         else
@@ -1054,12 +1054,12 @@ namespace 私教课程管理.Pages
                         return;
                     }
                     Dictionary<char, int> d = new Dictionary<char, int>();
-                    var candy = txtb.Text.Trim();
+                    var digits = txtb.Text.Trim();
                     // 检查有没重复的
-                    for (var i = 0; i < candy.Length; i++)
+                    for (var i = 0; i < digits.Length; i++)
                     {
-                        // get value of s[i]
-                        var c = candy[i];
+                        // get value of digits[i]
+                        var c = digits[i];
                         if (!d.ContainsKey(c))
                             d.Add(c, 1);
                         else
@@ -1100,12 +1100,12 @@ namespace 私教课程管理.Pages
                         return;
                     }
                     Dictionary<char, int> d = new Dictionary<char, int>();
-                    var candy = txtc.Text.Trim();
+                    var digits = txtc.Text.Trim();
                     // 检查有没重复的
-                    for (var i = 0; i < candy.Length; i++)
+                    for (var i = 0; i < digits.Length; i++)
                     {
-                        // get value of s[i]
-                        var c = candy[i];
+                        // get value of digits[i]
+                        var c = digits[i];
                         if (!d.ContainsKey(c))
                             d.Add(c, 1);
                         else
@@ -1146,12 +1146,12 @@ namespace 私教课程管理.Pages
                         return;
                     }
                     Dictionary<char, int> d = new Dictionary<char, int>();
-                    var candy = txtd.Text.Trim();
+                    var digits = txtd.Text.Trim();
                     // 检查有没重复的
-                    for (var i = 0; i < candy.Length; i++)
+                    for (var i = 0; i < digits.Length; i++)
                     {
-                        // get value of s[i]
-                        var c = candy[i];
+                        // get value of digits[i]
+                        var c = digits[i];
                         if (!d.ContainsKey(c))
                             d.Add(c, 1);
                         else
@@ -1244,12 +1244,12 @@ namespace 私教课程管理.Pages
         private void grid1_CellClick(object sender, DataGridViewCellEventArgs e)
         {
             // A header click may come with no current row; -1 then leaves fid at 0 below.
-            rowx = grid1.CurrentRow?.Index ?? -1;
+            clickedRow = grid1.CurrentRow?.Index ?? -1;
             try
             {
                 // Cells[7] is Column8, the hidden column bound to fid. A null or non-numeric value
                 // throws and leaves fid at 0, which the delete button refuses.
-                fid = Convert.ToInt32( grid1.Rows[rowx].Cells[7].Value.ToString());
+                fid = Convert.ToInt32( grid1.Rows[clickedRow].Cells[7].Value.ToString());
              
                 
             }

@@ -24,12 +24,12 @@ namespace 私教课程管理.Pages
         /// </summary>
         private void uiButton1_Click(object sender, EventArgs e)
         {
-            string stamems0 = string.Format(@"update t_alertset set fdays0={0}, fdays1={1},fdays2={2},fdays3={3},fdays4={4},fdays5={5},fdays6={6} ", txtfdays0.Value, txtfdays1.Value, txtfdays2.Value, txtfdays3.Value, txtfdays4.Value, txtfdays5.Value, txtfdays6.Value);
-            string stamems1 = string.Format(@"update t_alertset set ftxdays0={0} ,ftxdays1={1},ftxdays2={2},ftxdays3={3},ftxdays4={4},ftxdays5={5},ftxdays6={6},fbirthtxday={7} ", txtftxdays0.Value, txtftxdays1.Value, txtftxdays2.Value, txtftxdays3.Value, txtftxdays4.Value, txtftxdays5.Value, txtftxdays6.Value, txtfbirthtxday.Value);
+            string updateDays = string.Format(@"update t_alertset set fdays0={0}, fdays1={1},fdays2={2},fdays3={3},fdays4={4},fdays5={5},fdays6={6} ", txtfdays0.Value, txtfdays1.Value, txtfdays2.Value, txtfdays3.Value, txtfdays4.Value, txtfdays5.Value, txtfdays6.Value);
+            string updateTxDays = string.Format(@"update t_alertset set ftxdays0={0} ,ftxdays1={1},ftxdays2={2},ftxdays3={3},ftxdays4={4},ftxdays5={5},ftxdays6={6},fbirthtxday={7} ", txtftxdays0.Value, txtftxdays1.Value, txtftxdays2.Value, txtftxdays3.Value, txtftxdays4.Value, txtftxdays5.Value, txtftxdays6.Value, txtfbirthtxday.Value);
             try
             {
-                int result = DbHelperSQLite.ExecuteSql(stamems0);
-                DbHelperSQLite.ExecuteSql(stamems1);
+                int result = DbHelperSQLite.ExecuteSql(updateDays);
+                DbHelperSQLite.ExecuteSql(updateTxDays);
                 // Success requires exactly one row changed by the first update, so t_alertset is
                 // expected to hold a single row.
                 if (result == 1)
@@ -53,8 +53,8 @@ namespace 私教课程管理.Pages
         /// </summary>
         private void Systemfrm_Load(object sender, EventArgs e)
         {
-            string stamem0 = @"select  fdays0,fdays1,fdays2,fdays3,fdays4,fdays5,fdays6,ftxdays0,ftxdays1,ftxdays2,ftxdays3,ftxdays4,ftxdays5,ftxdays6,fbirthtxday   from t_alertset  ";
-            DataTable dt0 = DbHelperSQLite.Query(stamem0).Tables[0];
+            string selectSettings = @"select  fdays0,fdays1,fdays2,fdays3,fdays4,fdays5,fdays6,ftxdays0,ftxdays1,ftxdays2,ftxdays3,ftxdays4,ftxdays5,ftxdays6,fbirthtxday   from t_alertset  ";
+            DataTable dt0 = DbHelperSQLite.Query(selectSettings).Tables[0];
             // Column indexes follow the select list: fdays0–6 are 0–6, ftxdays0–6 are 7–13 and
             // fbirthtxday is 14, so ftxdays3 reads index 10.
             txtfdays0.Value = Convert.ToInt32(dt0.Rows[0][0].ToString());
