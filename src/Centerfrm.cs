@@ -1247,9 +1247,9 @@ namespace 私教课程管理.Pages
             clickedRow = grid1.CurrentRow?.Index ?? -1;
             try
             {
-                // Cells[7] is Column8, the hidden column bound to fid. A null or non-numeric value
-                // throws and leaves fid at 0, which the delete button refuses.
-                fid = Convert.ToInt32( grid1.Rows[clickedRow].Cells[7].Value.ToString());
+                // Column8 is the hidden column bound to fid. A null or non-numeric value throws and
+                // leaves fid at 0, which the delete button refuses.
+                fid = Convert.ToInt32( grid1.Rows[clickedRow].Cells["Column8"].Value.ToString());
              
                 
             }

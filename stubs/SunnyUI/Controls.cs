@@ -195,11 +195,12 @@ namespace Sunny.UI
         /// <summary>The left, centre or right part of a ContentAlignment.</summary>
         public static HorizontalAlignment Horizontal(ContentAlignment alignment)
         {
-            if (((int)alignment & 0x222) != 0)
+            if ((alignment & (ContentAlignment.TopCenter | ContentAlignment.MiddleCenter | ContentAlignment.BottomCenter)) != 0)
             {
                 return HorizontalAlignment.Center;
             }
-            return ((int)alignment & 0x444) != 0 ? HorizontalAlignment.Right : HorizontalAlignment.Left;
+            return (alignment & (ContentAlignment.TopRight | ContentAlignment.MiddleRight | ContentAlignment.BottomRight)) != 0
+                ? HorizontalAlignment.Right : HorizontalAlignment.Left;
         }
     }
 }
