@@ -19,7 +19,7 @@ namespace 私教课程管理.Pages
         }
 
         /// <summary>
-        /// Writes the fourteen upDown values back to t_alertset in two statements; neither has a
+        /// Writes the fifteen upDown values back to t_alertset in two statements; neither has a
         /// WHERE clause, so every row gets the same settings.
         /// </summary>
         private void uiButton1_Click(object sender, EventArgs e)
