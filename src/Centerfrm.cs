@@ -63,8 +63,8 @@ namespace 私教课程管理.Pages
             string strSqlk = string.Format(@"delete from  t_temp where fid={0}", fid);
             try
             {
-                int jj = DbHelperSQLite.ExecuteSql(strSqlk);
-                ShowInfoNotifier("成功删除： " + jj.ToString() + "  行数据");
+                int deletedRows = DbHelperSQLite.ExecuteSql(strSqlk);
+                ShowInfoNotifier("成功删除： " + deletedRows.ToString() + "  行数据");
                 // fid is reset so the same row cannot be deleted again without a new click.
                 fid = 0;
             }

@@ -54,24 +54,24 @@ namespace 私教课程管理.Pages
         private void Systemfrm_Load(object sender, EventArgs e)
         {
             string selectSettings = @"select  fdays0,fdays1,fdays2,fdays3,fdays4,fdays5,fdays6,ftxdays0,ftxdays1,ftxdays2,ftxdays3,ftxdays4,ftxdays5,ftxdays6,fbirthtxday   from t_alertset  ";
-            DataTable dt0 = DbHelperSQLite.Query(selectSettings).Tables[0];
+            DataTable settings = DbHelperSQLite.Query(selectSettings).Tables[0];
             // Column indexes follow the select list: fdays0–6 are 0–6, ftxdays0–6 are 7–13 and
             // fbirthtxday is 14, so ftxdays3 reads index 10.
-            txtfdays0.Value = Convert.ToInt32(dt0.Rows[0][0].ToString());
-            txtfdays1.Value = Convert.ToInt32(dt0.Rows[0][1].ToString());
-            txtfdays2.Value = Convert.ToInt32(dt0.Rows[0][2].ToString());
-            txtfdays3.Value = Convert.ToInt32(dt0.Rows[0][3].ToString());
-            txtfdays4.Value = Convert.ToInt32(dt0.Rows[0][4].ToString());
-            txtfdays5.Value = Convert.ToInt32(dt0.Rows[0][5].ToString());
-            txtfdays6.Value = Convert.ToInt32(dt0.Rows[0][6].ToString());
-            txtftxdays0.Value = Convert.ToInt32(dt0.Rows[0][7].ToString());
-            txtftxdays1.Value = Convert.ToInt32(dt0.Rows[0][8].ToString());
-            txtftxdays2.Value = Convert.ToInt32(dt0.Rows[0][9].ToString());
-            txtftxdays3.Value = Convert.ToInt32(dt0.Rows[0][10].ToString());
-            txtftxdays4.Value = Convert.ToInt32(dt0.Rows[0][11].ToString());
-            txtftxdays5.Value = Convert.ToInt32(dt0.Rows[0][12].ToString());
-            txtftxdays6.Value = Convert.ToInt32(dt0.Rows[0][13].ToString());
-            txtfbirthtxday.Value = Convert.ToInt32(dt0.Rows[0][14].ToString());
+            txtfdays0.Value = Convert.ToInt32(settings.Rows[0][0].ToString());
+            txtfdays1.Value = Convert.ToInt32(settings.Rows[0][1].ToString());
+            txtfdays2.Value = Convert.ToInt32(settings.Rows[0][2].ToString());
+            txtfdays3.Value = Convert.ToInt32(settings.Rows[0][3].ToString());
+            txtfdays4.Value = Convert.ToInt32(settings.Rows[0][4].ToString());
+            txtfdays5.Value = Convert.ToInt32(settings.Rows[0][5].ToString());
+            txtfdays6.Value = Convert.ToInt32(settings.Rows[0][6].ToString());
+            txtftxdays0.Value = Convert.ToInt32(settings.Rows[0][7].ToString());
+            txtftxdays1.Value = Convert.ToInt32(settings.Rows[0][8].ToString());
+            txtftxdays2.Value = Convert.ToInt32(settings.Rows[0][9].ToString());
+            txtftxdays3.Value = Convert.ToInt32(settings.Rows[0][10].ToString());
+            txtftxdays4.Value = Convert.ToInt32(settings.Rows[0][11].ToString());
+            txtftxdays5.Value = Convert.ToInt32(settings.Rows[0][12].ToString());
+            txtftxdays6.Value = Convert.ToInt32(settings.Rows[0][13].ToString());
+            txtfbirthtxday.Value = Convert.ToInt32(settings.Rows[0][14].ToString());
         }
     }
 }
