@@ -566,8 +566,7 @@ namespace 私教课程管理.Pages
             adddata.AcceptChanges();
 
             // Every row has already left t_temp above, so emptying it again changes nothing.
-            string strSqlk = string.Format(
-                @"delete from  t_temp");
+            string strSqlk = @"delete from  t_temp";
             try
             {
                 DbHelperSQLite.ExecuteSql(strSqlk);
@@ -900,8 +899,7 @@ namespace 私教课程管理.Pages
             adddata.Rows.Clear();
             adddata.AcceptChanges();
 
-            string strSqlk = string.Format(
-                @"delete from  t_temp");
+            string strSqlk = @"delete from  t_temp";
             try
             {
                 DbHelperSQLite.ExecuteSql(strSqlk);
