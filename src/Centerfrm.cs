@@ -60,10 +60,10 @@ namespace 私教课程管理.Pages
             }
 
 
-            string strSqlk = string.Format(@"delete from  t_temp where fid={0}", fid);
+            string deleteSql = string.Format(@"delete from  t_temp where fid={0}", fid);
             try
             {
-                int deletedRows = DbHelperSQLite.ExecuteSql(strSqlk);
+                int deletedRows = DbHelperSQLite.ExecuteSql(deleteSql);
                 ShowInfoNotifier("成功删除： " + deletedRows.ToString() + "  行数据");
                 // fid is reset so the same row cannot be deleted again without a new click.
                 fid = 0;
@@ -113,14 +113,14 @@ namespace 私教课程管理.Pages
             string strSql = "select  *  from t_temp order by faddtime desc ";
             adddata = DbHelperSQLite.Query(strSql).Tables[0];
 
-            double zsumm = 0;
+            double storedSum = 0;
             foreach (DataRow item in adddata.Rows)
             {
-                zsumm = zsumm + Convert.ToDouble(item["fsum"].ToString());
+                storedSum = storedSum + Convert.ToDouble(item["fsum"].ToString());
             }
-            txtfsum.DoubleValue = zsumm;
+            txtfsum.DoubleValue = storedSum;
 
-            zsum = zsumm;
+            zsum = storedSum;
 
             bindingSource1.DataSource = adddata;
             fid = 0;
@@ -461,22 +461,22 @@ namespace 私教课程管理.Pages
             // The table is reloaded from t_temp instead of keeping the locally added row. This way
             // the grid carries the fid stored in the database, which the delete button needs, and
             // the list is again newest first.
-            string strSqlx = "select  *  from t_temp order by faddtime desc ";
-            adddata = DbHelperSQLite.Query(strSqlx).Tables[0];
+            string reloadSql = "select  *  from t_temp order by faddtime desc ";
+            adddata = DbHelperSQLite.Query(reloadSql).Tables[0];
 
             bindingSource1.DataSource = adddata;
             fid = 0;
 
             // The total is recomputed from every stored row, so txtfsum and zsum match what t_temp
             // holds.
-            double zsumm = 0;
+            double storedSum = 0;
             foreach (DataRow item in adddata.Rows)
             {
-                zsumm = zsumm + Convert.ToDouble(item["fsum"].ToString());
+                storedSum = storedSum + Convert.ToDouble(item["fsum"].ToString());
             }
-            txtfsum.DoubleValue = zsumm;
+            txtfsum.DoubleValue = storedSum;
 
-            zsum = zsumm;
+            zsum = storedSum;
 
             bindingSource1.MoveFirst();
             txta.Focus();
@@ -566,10 +566,10 @@ namespace 私教课程管理.Pages
             adddata.AcceptChanges();
 
             // Every row has already left t_temp above, so emptying it again changes nothing.
-            string strSqlk = @"delete from  t_temp";
+            string deleteSql = @"delete from  t_temp";
             try
             {
-                DbHelperSQLite.ExecuteSql(strSqlk);
+                DbHelperSQLite.ExecuteSql(deleteSql);
             }
             catch (Exception)
             {
@@ -899,10 +899,10 @@ namespace 私教课程管理.Pages
             adddata.Rows.Clear();
             adddata.AcceptChanges();
 
-            string strSqlk = @"delete from  t_temp";
+            string deleteSql = @"delete from  t_temp";
             try
             {
-                DbHelperSQLite.ExecuteSql(strSqlk);
+                DbHelperSQLite.ExecuteSql(deleteSql);
             }
             catch (Exception ex)
             {
@@ -1217,22 +1217,22 @@ namespace 私教课程管理.Pages
                 txtfprice.Text = "";
                 txtfnum.Value = 0;
 
-                string strSqlx = "select  *  from t_temp order by faddtime desc ";
-                adddata = DbHelperSQLite.Query(strSqlx).Tables[0];
+                string reloadSql = "select  *  from t_temp order by faddtime desc ";
+                adddata = DbHelperSQLite.Query(reloadSql).Tables[0];
 
                 bindingSource1.DataSource = adddata;
                 fid = 0;
 
                 // The total is summed as int and written through IntValue, unlike the double total
                 // in btnadd_Click.
-                int zsumm = 0;
+                int storedSum = 0;
                 foreach (DataRow item in adddata.Rows)
                 {
-                    zsumm = zsumm + Convert.ToInt32(item["fsum"].ToString());
+                    storedSum = storedSum + Convert.ToInt32(item["fsum"].ToString());
                 }
-                txtfsum.IntValue = zsumm;
+                txtfsum.IntValue = storedSum;
 
-                zsum = zsumm;
+                zsum = storedSum;
                 bindingSource1.MoveFirst();
                 txta.Focus();
 
